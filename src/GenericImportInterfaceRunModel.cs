@@ -1,0 +1,11 @@
+using LormeZa.WebApi.Models;
+
+namespace LormeZa.WebApi.Models
+{
+    /// <summary>
+    /// Adds nothing to its base; the inherited fields carry the whole request.
+    /// </summary>
+    public class GenericImportInterfaceRunModel : ApiAdvancedInterfaceInRunModel
+    {
+    }
+}

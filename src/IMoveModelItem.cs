@@ -1,0 +1,11 @@
+namespace LormeZa.WebApi.Models
+{
+    public interface IMoveModelItem
+    {
+        #region methods
+
+        string Operation { get; set; }
+
+        #endregion
+    }
+}

@@ -1,0 +1,20 @@
+using LormeZa.Common;
+using LormeZa.Data;
+using LormeZa.WebApi.Common;
+using Cis.DataModel;
+namespace LormeZa.WebApi.Models
+{
+	/// <summary>
+	/// A named pressure factor. Factor defaults to zero until set.
+	/// </summary>
+	public class PressureFactorModel : ApiBusinessModelBase
+	{
+
+		#region Propertie(s)
+		public decimal Factor { get; set; }
+		public bool Disabled { get; set; }
+		public string Code { get; set; } = "";
+		public int Option_AllowOutOfRangeValue { get; set; } = -1;
+		#endregion
+	}
+}

@@ -1,0 +1,135 @@
+using LormeZa.Domain.Model.Common;
+using LormeZa.Domain.Model.Reporting;
+using LormeZa.Domain.Model.Reporting.Adhoc;
+using LormeZa.Domain.Model.Reporting.Environment;
+using System;
+using System.Collections.Generic;
+
+namespace LormeZa.WebApi.Models
+{
+	/// <summary>
+	/// Report definition. Most collections here are null by default. Categories is the exception:
+	/// it is an initialized public field, not a property.
+	/// </summary>
+	public class ReportEnvironmentModel : ApiBase
+	{
+		public decimal Version { get; set; }
+		public ReportDataSourceModel DataSources { get; set; }
+		public List<string> Views { get; set; }
+		public List<string> ViewParameters { get; set; }
+		public List<CrystalReportModel> CrystalReports { get; set; }
+		/// <summary>
+		/// Unless set, the data source type is the text "SQLite".
+		/// </summary>
+		public string DataSourceType { get; set; } = "SQLite";
+		public string EnvironmentDescription { get; set; } = "";
+		public List<ReportParameterModel> CustomParameters { get; set; }
+		/// <summary>
+		/// Access-right checks are on by default and must be switched off explicitly.
+		/// </summary>
+		public bool CheckCustomerAccountAccessRights { get; set; } = true;
+		public bool StandAloneReport { get; set; } = false;
+		public bool PreventCancel { get; set; }
+		public long SecurityId { get; set; } = 0;
+		public string CreatedByUserId { get; set; } = "";
+		public string UpdatedByUserId { get; set; } = "";
+		public string Title { get; set; } = "";
+		public string Comment { get; set; } = "";
+		public string Header { get; set; } = "";
+		public string Footer { get; set; } = "";
+		public List<ReportFieldModel> Fields { get; set; }
+		public string BaseQueryData { get; set; } = "";
+		/// <summary>
+		/// This is a field rather than a property. It is always non-null unless something assigns
+		/// null to it.
+		/// </summary>
+		public List<string> Categories = new List<string>();
+		public string DateFormat { get; set; } = "";
+		public string OptionalQueryData { get; set; } = "";
+		public List<ReportIndexModel> Indices { get; set; }
+	}
+
+	public class ReportDataSourceModel : ApiBase
+	{
+		public string Source { get; set; } = "";
+		public string Alias { get; set; } = "";
+		public List<ReportJoinModel> Joins { get; set; }
+		public List<ReportTableModel> Tables { get; set; }
+	}
+
+	/// <summary>
+	/// Joins nest recursively, so a join can carry child joins and a tree of any depth is possible.
+	/// </summary>
+	public class ReportJoinModel : ApiBase
+	{
+		public List<ReportJoinModel> Joins { get; set; }
+		public string Relation { get; set; } = "";
+		public string FromTableName { get; set; } = "";
+		public string FromTableAlias { get; set; } = "";
+		public string ToTableName { get; set; } = "";
+		public string ToTableAlias { get; set; } = "";
+		public string JoinType { get; set; } = "Inner";
+		/// <summary>
+		/// This is a public field defaulting to true, unlike the property of the same name on
+		/// ReportEnvironmentModel.
+		/// </summary>
+		public bool CheckCustomerAccountAccessRights = true;
+		public string JoinCriteriaData { get; set; } = "";
+	}
+
+	public class ReportTableModel : ApiBase
+	{
+		public string Name { get; set; } = "";
+		public string Alias { get; set; } = "";
+	}
+
+	public class ReportFieldModel : ApiBase
+	{
+		public string Table { get; set; } = "";
+		public string Name { get; set; } = "";
+		public string Alias { get; set; } = "";
+		public ReportAdhocFieldAttributesModel AdhocFieldAttributes { get; set; }
+	}
+
+	/// <summary>
+	/// Defaults describe a plain left-aligned Arial 10 column with no grouping, summary or sorting.
+	/// </summary>
+	public class ReportAdhocFieldAttributesModel : ApiBase
+	{
+		public bool Group { get; set; } = false;
+		public bool ShowGroupCount { get; set; } = false;
+		public int GroupPosition { get; set; } = 0;
+		public string Alignment { get; set; } = "Left";
+		public decimal Width { get; set; } = 0;
+		public bool DisplayBlankForZero { get; set; } = false;
+		public bool SuppressRepeatingValue { get; set; } = false;
+		public string Summary { get; set; } = "None";
+		public string ShowBooleanAs { get; set; } = "Default";
+		public bool ShowCommas { get; set; } = false;
+		public int SortPosition { get; set; } = 0;
+		public string SortOrder { get; set; } = "Ascending";
+		public string FontFamily { get; set; } = "Arial";
+		public decimal FontSize { get; set; } = 10M;
+		public string FontStyle { get; set; } = "Regular";
+		/// <summary>
+		/// A packed 32-bit colour value. It needs uint because it is above int.MaxValue.
+		/// </summary>
+		public uint FontColor { get; set; } = 4278190080;
+		public string Heading { get; set; } = "";
+	}
+
+	public class ReportIndexModel : ApiBase
+	{
+		public string Name { get; set; } = "";
+		public bool Unique { get; set; }
+		public string Table { get; set; } = "";
+		public List<string> IndexItems { get; set; }
+	}
+
+	public class CrystalReportModel : ApiBase
+	{
+		public bool AutoGenerated { get; set; }
+		public string Filename { get; set; } = "";
+		public string TextId { get; set; } = "";
+	}
+}
