@@ -1,8 +1,6 @@
 using System;
 using System.Web;
-using Westwind.Utilities;
 using System.Runtime.Serialization;
-using log4net;
 
 namespace LormeZa.WebApi.Models
 {

@@ -1,5 +1,3 @@
-using LormeZa.Domain.Model.Ancillary;
-using LormeZa.Domain.Model.Common;
 using System.Collections.Generic;
 
 namespace LormeZa.WebApi.Models

@@ -333,3 +333,10 @@ public class AppDictIndexModel : ApiModelBase
     //     Custom indexes can also be dropped in e-Builder.
     public bool Custom { get; set; }
 }
+
+/// <summary>
+/// Relation entry of the dictionary.
+/// </summary>
+public class AppDictRelationModel : ApiModelBase
+{
+}

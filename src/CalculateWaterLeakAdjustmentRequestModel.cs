@@ -1,5 +1,3 @@
-using LormeZa.Domain.Model.Billing.InterfaceModel.Ancillary;
-using LormeZa.Domain.Model.Common;
 using System;
 using System.Collections.Generic;
 

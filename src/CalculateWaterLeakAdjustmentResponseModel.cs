@@ -1,5 +1,3 @@
-using LormeZa.Domain.Model.Common;
-using LormeZa.Domain.Model.PaymentArrangements;
 using System.Collections.Generic;
 
 namespace LormeZa.WebApi.Models

@@ -1,4 +1,3 @@
-using LormeZa.Domain.Model.Common;
 
 namespace LormeZa.WebApi.Models
 {

@@ -1,4 +1,3 @@
-using LormeZa.WebApi.Models.Generated;
 
 using System;
 

@@ -1,6 +1,3 @@
-using LormeZa.Domain.Model.Billing.Data;
-using LormeZa.Domain.Model.Common;
-using LormeZa.Domain.Model.Interface;
 using System;
 using System.Collections.Generic;
 

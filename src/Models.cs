@@ -1,6 +1,4 @@
-using GenericExtension;
 using System;
-using Interfaces.BaseLayer;
 
 namespace LormeZa.WebApi.Models
 {

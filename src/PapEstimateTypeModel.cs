@@ -1,4 +1,3 @@
-using LormeZa.WebApi.Models.MiscObjects.ExtendedReference;
 
 namespace LormeZa.WebApi.Models
 {

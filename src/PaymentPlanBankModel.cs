@@ -1,4 +1,3 @@
-using LormeZa.WebApi.Models.MiscObjects.ExtendedReference;
 using System;
 
 namespace LormeZa.WebApi.Models

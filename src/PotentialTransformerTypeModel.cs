@@ -1,8 +1,4 @@
 using System;
-using LormeZa.Common;
-using LormeZa.Data;
-using LormeZa.WebApi.Common;
-using Cis.DataModel;
 namespace LormeZa.WebApi.Models
 {
 	/// <summary>

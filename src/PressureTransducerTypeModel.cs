@@ -1,7 +1,3 @@
-using LormeZa.Common;
-using LormeZa.Data;
-using LormeZa.WebApi.Common;
-using Cis.DataModel;
 namespace LormeZa.WebApi.Models
 {
 	/// <summary>

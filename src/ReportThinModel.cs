@@ -1,7 +1,3 @@
-using LormeZa.Domain.Model.Common;
-using LormeZa.Domain.Model.Reporting;
-using LormeZa.Domain.Model.Reporting.Adhoc;
-using LormeZa.Domain.Model.Reporting.Environment;
 using System;
 using System.Collections.Generic;
 

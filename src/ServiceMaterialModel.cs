@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using LormeZa.Base.Business.Models;
 
 namespace LormeZa.WebApi.Models
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using LormeZa.Base.Business.Models;
 
 namespace LormeZa.WebApi.Models
 {

@@ -1,0 +1,9 @@
+namespace LormeZa.WebApi.Models
+{
+    /// <summary>
+    /// A meter that a move deactivates.
+    /// </summary>
+    public class AccountMeterDeactivationModel : ApiBase
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace LormeZa.WebApi.Models
+{
+    /// <summary>
+    /// One detail row of a rate plan date.
+    /// </summary>
+    public class RatePlanDetailModel : ApiBusinessModelBase
+    {
+    }
+}
