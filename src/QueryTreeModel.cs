@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Newtonsoft.Json;
 
 namespace LormeZa.WebApi.Models
 {
@@ -17,5 +18,13 @@ namespace LormeZa.WebApi.Models
         /// Null rather than empty for a leaf unless the sender supplies an empty list.
         /// </summary>
         public List<QueryTreeModel> Children { get; set; }
+
+        /// <summary>
+        /// The text form of a query tree is its JSON, as QuerySerializedModel carries it.
+        /// </summary>
+        public override string ToString()
+        {
+            return JsonConvert.SerializeObject(this);
+        }
     }
 }
