@@ -121,7 +121,8 @@ namespace LormeZa.WebApi.Models
    }
 
    /// <summary>
-   /// Per-rate-type percent increase. Its only constructor needs a RateTypeModel.
+   /// Per-rate-type percent increase. Build it from a RateTypeModel, or empty for a serializer to
+   /// fill.
    /// </summary>
    public class RateTypePercentIncreaseItemModel
    {
@@ -131,14 +132,20 @@ namespace LormeZa.WebApi.Models
       public string? Code { get; set; }
 
       /// <summary>
-      /// The constructor copies the description and code and fixes Precision at 8. There is no
-      /// parameterless constructor.
+      /// The constructor copies the description and code and fixes Precision at 8.
       /// </summary>
       public RateTypePercentIncreaseItemModel(RateTypeModel rateType)
       {
          RateType = rateType.RateDescription;
          Code = rateType.RateTypeCode;
          Precision = 8;
+      }
+
+      /// <summary>
+      /// Leaves every value to the request body, so Json.NET can bind the item.
+      /// </summary>
+      public RateTypePercentIncreaseItemModel()
+      {
       }
    }
 #nullable disable
