@@ -86,36 +86,43 @@ namespace LormeZa.WebApi.Models
         /// <summary>
         ///     CustomerAccountId
         /// </summary>
+        [DataMember]
         public long CustomerAccountId;
 
         /// <summary>
         ///     Customer
         /// </summary>
+        [DataMember]
         public string Customer;
 
         /// <summary>
         ///     Account
         /// </summary>
+        [DataMember]
         public string Account;
 
         /// <summary>
         ///     Meter
         /// </summary>
+        [DataMember]
         public string Meter;
 
         /// <summary>
         ///     MeterType
         /// </summary>
+        [DataMember]
         public string MeterType;
 
         /// <summary>
         ///     PrevTestDate
         /// </summary>
+        [DataMember]
         public DateTime? PrevTestDate;
 
         /// <summary>
         ///     NextTestDate
         /// </summary>
+        [DataMember]
         public DateTime? NextTestDate;
     }
 }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Newtonsoft.Json;
 using Xunit;
 
@@ -35,6 +36,17 @@ namespace LormeZa.WebApi.Models.Tests
 
             Assert.Single(move.DeactivatedMeters);
             Assert.Equal(7, Assert.Single(ratePlanDate.RatePlanDetails).O_Key);
+        }
+
+        [Fact]
+        public void NotificationRunWritesItsProcessDataItems()
+        {
+            var run = new WaterMeterTestNotificationRunModel { ProcessData = new List<WaterMeterTestNotificationReturnModel> { new WaterMeterTestNotificationReturnModel { CustomerAccountId = 12, Meter = "M-7" } } };
+
+            var back = JsonConvert.DeserializeObject<WaterMeterTestNotificationRunModel>(JsonConvert.SerializeObject(run))!;
+
+            Assert.Equal(12, back.ProcessData[0].CustomerAccountId);
+            Assert.Equal("M-7", back.ProcessData[0].Meter);
         }
     }
 }
