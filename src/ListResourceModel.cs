@@ -62,7 +62,7 @@ namespace LormeZa.WebApi.Models
             if(PageSize > 0 && TotalItems > 0)
             {
                 // Float division before rounding up, so a partial last page still counts.
-                TotalPages = (int)Math.Ceiling(((float)TotalItems / (float)PageSize));
+                TotalPages = (int)Math.Ceiling(((float)TotalItems / PageSize));
             }
             else
             {
